@@ -5,7 +5,7 @@ namespace GeneXus.Utils {
       // The string without its trailing blanks.
       public static string RTrim( string s )
       {
-         return s.TrimEnd( ' ' ) ;
+         return s.TrimEnd( ' ') ;
       }
 
    }
