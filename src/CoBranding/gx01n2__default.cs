@@ -313,117 +313,117 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
                case 0 :
-                  short gxEv3CmpV21 = 0;
+                  short parameterIndexH005D2 = 0;
                   if ( (short)parms[0] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (long)parms[7]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (long)parms[7]);
                   }
                   if ( (short)parms[1] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (long)parms[8]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (long)parms[8]);
                   }
                   if ( (short)parms[2] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (short)parms[9]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (short)parms[9]);
                   }
                   if ( (short)parms[3] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (short)parms[10]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (short)parms[10]);
                   }
                   if ( (short)parms[4] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (string)parms[11]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (string)parms[11]);
                   }
                   if ( (short)parms[5] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (int)parms[12]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (int)parms[12]);
                   }
                   if ( (short)parms[6] == 0 )
                   {
-                     gxEv3CmpV21 = (short)(gxEv3CmpV21+1);
-                     stmt.SetParameter((int)gxEv3CmpV21, (DateTime)parms[13]);
+                     parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
+                     stmt.SetParameter((int)parameterIndexH005D2, (DateTime)parms[13]);
                   }
                   break;
                case 1 :
-                  short gxEv3CmpV22 = 0;
+                  short parameterIndexH005D3 = 0;
                   if ( (short)parms[0] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (long)parms[7]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (long)parms[7]);
                   }
                   if ( (short)parms[1] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (long)parms[8]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (long)parms[8]);
                   }
                   if ( (short)parms[2] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (short)parms[9]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (short)parms[9]);
                   }
                   if ( (short)parms[3] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (short)parms[10]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (short)parms[10]);
                   }
                   if ( (short)parms[4] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (string)parms[11]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (string)parms[11]);
                   }
                   if ( (short)parms[5] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (int)parms[12]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (int)parms[12]);
                   }
                   if ( (short)parms[6] == 0 )
                   {
-                     gxEv3CmpV22 = (short)(gxEv3CmpV22+1);
-                     stmt.SetParameter((int)gxEv3CmpV22, (DateTime)parms[13]);
+                     parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
+                     stmt.SetParameter((int)parameterIndexH005D3, (DateTime)parms[13]);
                   }
                   break;
                case 2 :
-                  short gxEv3CmpV23 = 0;
+                  short parameterIndexH005D4 = 0;
                   if ( (short)parms[0] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (long)parms[7]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (long)parms[7]);
                   }
                   if ( (short)parms[1] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (long)parms[8]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (long)parms[8]);
                   }
                   if ( (short)parms[2] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (short)parms[9]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (short)parms[9]);
                   }
                   if ( (short)parms[3] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (short)parms[10]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (short)parms[10]);
                   }
                   if ( (short)parms[4] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (string)parms[11]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (string)parms[11]);
                   }
                   if ( (short)parms[5] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (int)parms[12]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (int)parms[12]);
                   }
                   if ( (short)parms[6] == 0 )
                   {
-                     gxEv3CmpV23 = (short)(gxEv3CmpV23+1);
-                     stmt.SetParameter((int)gxEv3CmpV23, (DateTime)parms[13]);
+                     parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
+                     stmt.SetParameter((int)parameterIndexH005D4, (DateTime)parms[13]);
                   }
                   break;
          }
