@@ -317,37 +317,37 @@ namespace GeneXus.Programs {
                   if ( (short)parms[0] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (long)parms[7]);
+                     stmt.SetParameter(parameterIndexH005D2, (long)parms[7]);
                   }
                   if ( (short)parms[1] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (long)parms[8]);
+                     stmt.SetParameter(parameterIndexH005D2, (long)parms[8]);
                   }
                   if ( (short)parms[2] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (short)parms[9]);
+                     stmt.SetParameter(parameterIndexH005D2, (short)parms[9]);
                   }
                   if ( (short)parms[3] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (short)parms[10]);
+                     stmt.SetParameter(parameterIndexH005D2, (short)parms[10]);
                   }
                   if ( (short)parms[4] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (string)parms[11]);
+                     stmt.SetParameter(parameterIndexH005D2, (string)parms[11]);
                   }
                   if ( (short)parms[5] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (int)parms[12]);
+                     stmt.SetParameter(parameterIndexH005D2, (int)parms[12]);
                   }
                   if ( (short)parms[6] == 0 )
                   {
                      parameterIndexH005D2 = (short)(parameterIndexH005D2+1);
-                     stmt.SetParameter((int)parameterIndexH005D2, (DateTime)parms[13]);
+                     stmt.SetParameter(parameterIndexH005D2, (DateTime)parms[13]);
                   }
                   break;
                case 1 :
@@ -355,37 +355,37 @@ namespace GeneXus.Programs {
                   if ( (short)parms[0] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (long)parms[7]);
+                     stmt.SetParameter(parameterIndexH005D3, (long)parms[7]);
                   }
                   if ( (short)parms[1] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (long)parms[8]);
+                     stmt.SetParameter(parameterIndexH005D3, (long)parms[8]);
                   }
                   if ( (short)parms[2] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (short)parms[9]);
+                     stmt.SetParameter(parameterIndexH005D3, (short)parms[9]);
                   }
                   if ( (short)parms[3] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (short)parms[10]);
+                     stmt.SetParameter(parameterIndexH005D3, (short)parms[10]);
                   }
                   if ( (short)parms[4] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (string)parms[11]);
+                     stmt.SetParameter(parameterIndexH005D3, (string)parms[11]);
                   }
                   if ( (short)parms[5] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (int)parms[12]);
+                     stmt.SetParameter(parameterIndexH005D3, (int)parms[12]);
                   }
                   if ( (short)parms[6] == 0 )
                   {
                      parameterIndexH005D3 = (short)(parameterIndexH005D3+1);
-                     stmt.SetParameter((int)parameterIndexH005D3, (DateTime)parms[13]);
+                     stmt.SetParameter(parameterIndexH005D3, (DateTime)parms[13]);
                   }
                   break;
                case 2 :
@@ -393,37 +393,37 @@ namespace GeneXus.Programs {
                   if ( (short)parms[0] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (long)parms[7]);
+                     stmt.SetParameter(parameterIndexH005D4, (long)parms[7]);
                   }
                   if ( (short)parms[1] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (long)parms[8]);
+                     stmt.SetParameter(parameterIndexH005D4, (long)parms[8]);
                   }
                   if ( (short)parms[2] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (short)parms[9]);
+                     stmt.SetParameter(parameterIndexH005D4, (short)parms[9]);
                   }
                   if ( (short)parms[3] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (short)parms[10]);
+                     stmt.SetParameter(parameterIndexH005D4, (short)parms[10]);
                   }
                   if ( (short)parms[4] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (string)parms[11]);
+                     stmt.SetParameter(parameterIndexH005D4, (string)parms[11]);
                   }
                   if ( (short)parms[5] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (int)parms[12]);
+                     stmt.SetParameter(parameterIndexH005D4, (int)parms[12]);
                   }
                   if ( (short)parms[6] == 0 )
                   {
                      parameterIndexH005D4 = (short)(parameterIndexH005D4+1);
-                     stmt.SetParameter((int)parameterIndexH005D4, (DateTime)parms[13]);
+                     stmt.SetParameter(parameterIndexH005D4, (DateTime)parms[13]);
                   }
                   break;
          }
