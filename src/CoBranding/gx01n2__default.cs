@@ -13,7 +13,7 @@ using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
@@ -202,7 +202,6 @@ namespace GeneXus.Programs {
             GXv_int9[6] = 1;
          }
          sSelectString += sWhereString;
-         sSelectString = sSelectString + "";
          GXv_Object10[0] = sSelectString;
          GXv_Object10[1] = GXv_int9;
          return GXv_Object10 ;
