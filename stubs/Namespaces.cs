@@ -30,7 +30,7 @@ namespace GeneXus.Metadata {
 namespace GeneXus.Procedure {
 }
 
-namespace GeneXus.Resorces {
+namespace GeneXus.Resources {
 }
 
 namespace GeneXus.Storage {
